@@ -1,0 +1,462 @@
+using System;
+using System.Drawing;
+using System.Net.NetworkInformation;
+using System.Threading;
+using System.Windows.Forms;
+namespace PingStatus
+{
+	public partial class General : Form
+	{
+		public void actualizarTraducciones()
+		{
+			for (int i = 0; i < this.intTotalPings; i++)
+			{
+				int num = i + 1;
+				if (this.cbxIdioma.SelectedItem.ToString() == "English")
+				{
+					this.dgvRegistrosList[i].Columns["hora"].HeaderText = "Timestamp";
+					this.dgvRegistrosList[i].Columns["estado"].HeaderText = "Status";
+					this.lblGrupoInfo.Text = "Ping request information";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblIP_" + num.ToString()].Text = "IP or URL:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblAlias_" + num.ToString()].Text = "Alias:";
+					this.lblDonar.Text = "If you find this application useful,\n\rhelp us to maintain it.\n\rThank you!!";
+					this.lblGrupoEstadisticasList[i].Text = this.strGrupoEstadisticasENList[i];
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblMostrar_" + num.ToString()].Text = "Show packets:";
+					this.cbxRecibidosList[i].Text = "Received";
+					this.cbxPerdidosList[i].Text = "Lost";
+					this.cbxAutoScrollList[i].Text = "Auto-scroll";
+					this.lnkVaciarTablaList[i].Text = "Clean table";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + num.ToString()].Text = "Detailed stats";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloEnviados_" + num.ToString()].Text = "Packets sent:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloRecibidos_" + num.ToString()].Text = "Packets received:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPerdidos_" + num.ToString()].Text = "Packets lost:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloCorteConexion_" + num.ToString()].Text = "Connection failure:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloTiemposLimite_" + num.ToString()].Text = "Ping:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMinimo_" + num.ToString()].Text = "Minimum:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMaximo_" + num.ToString()].Text = "Maximum:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio1_" + num.ToString()].Text = "Average (1 min):";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio5_" + num.ToString()].Text = "Average (5 min):";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoNivelesPing_" + num.ToString()].Text = "Ping levels";
+					this.cbxMostrarColoresList[i].Text = "Show colors in statistics";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblQuinto_" + num.ToString()].Text = this.strPingSuperiorENList[i];
+					this.lblGrupoOpciones.Text = "Options";
+					this.lblIdioma.Text = "Language";
+					this.cbxGuardarConfiguracion.Text = "Save the application settings (the config.txt file will be created).";
+					this.cbxIniciarSystemtray.Text = "Start minimized to systemtray.";
+					this.cbxEjecutarInicio.Text = "Start ping requests on startup.";
+					this.lblGuardarLog.Text = "Save packets:";
+					this.cbxGuardarLog.Text = "Save log (the log.txt file will be created).";
+					this.cbxGuardarLogRecibidos.Text = "Received";
+					this.cbxGuardarLogPerdidos.Text = "Lost";
+					this.cbxGuardarLogCortes.Text = "Connection failure";
+					this.lblDetectar.Text = "Detect connection failure when";
+					this.lblDetectar2.Text = "packets have been lost.";
+					this.lblTituloMaximoGrafico.Text = "Graph maximum value:";
+					this.lblTituloTamanoBuffer.Text = "Buffer size:";
+					this.lblTituloTiempoEspera.Text = "Timeout:";
+					this.lblTituloPingCada.Text = "Ping every";
+					this.lblTituloPingCada2.Text = "second(s)";
+					this.btnCerrarOpciones.Text = "Accept";
+					this.lblGrupoAcerca.Text = "About...";
+					this.lblExplicacionAcerca.Text = "Thanks for using this program. I hope you like it.\n\nThis application is free, so if you paid for it, get a refund.\n\nAll rights reserved.";
+					this.niAbrirProgramaToolStripMenuItem.Text = "Show/Hide PingStatus";
+					this.niSalirDelProgramaToolStripMenuItem1.Text = "Exit";
+					this.pbxDonar.SendToBack();
+				}
+				else
+				{
+					this.dgvRegistrosList[i].Columns["hora"].HeaderText = "Fecha y hora";
+					this.dgvRegistrosList[i].Columns["estado"].HeaderText = "Estado";
+					this.lblGrupoInfo.Text = "Informaci\u00F3n de la petici\u00F3n de ping";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblIP_" + num.ToString()].Text = "IP o Direcci\u00F3n:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblAlias_" + num.ToString()].Text = "Alias:";
+					this.lblDonar.Text = "Si la aplicaci\u00F3n te ha sido \u00FAtil,\n\r" + "ay\u00FAdanos a mantenerla." + "\n\rMuchas gracias!!";
+					this.lblGrupoEstadisticasList[i].Text = this.strGrupoEstadisticasESList[i];
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblMostrar_" + num.ToString()].Text = "Mostrar paquetes:";
+					this.cbxRecibidosList[i].Text = "Recibidos";
+					this.cbxPerdidosList[i].Text = "Perdidos";
+					this.cbxAutoScrollList[i].Text = "Auto-scroll";
+					this.lnkVaciarTablaList[i].Text = "Vaciar tabla";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + num.ToString()].Text = "Estad\u00EDsticas detalladas";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloEnviados_" + num.ToString()].Text = "Paquetes enviados:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloRecibidos_" + num.ToString()].Text = "Paquetes recibidos:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPerdidos_" + num.ToString()].Text = "Paquetes perdidos:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloCorteConexion_" + num.ToString()].Text = "Cortes de conexi\u00F3n:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloTiemposLimite_" + num.ToString()].Text = "Ping:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMinimo_" + num.ToString()].Text = "M\u00EDnimo:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMaximo_" + num.ToString()].Text = "M\u00E1ximo:";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio1_" + num.ToString()].Text = "Promedio (1 min):";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio5_" + num.ToString()].Text = "Promedio (5 min):";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoNivelesPing_" + num.ToString()].Text = "Niveles de ping";
+					this.cbxMostrarColoresList[i].Text = "Mostrar colores en las estad\u00EDsticas";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + num.ToString()].Controls["lblQuinto_" + num.ToString()].Text = this.strPingSuperiorESList[i];
+					this.lblGrupoOpciones.Text = "Opciones";
+					this.lblIdioma.Text = "Idioma";
+					this.cbxGuardarConfiguracion.Text = "Guardar la configuraci\u00F3n de la aplicaci\u00F3n (se crear\u00E1 un archivo config.txt).";
+					this.cbxIniciarSystemtray.Text = "Iniciar minimizado a la bandeja del sistema (al lado del reloj).";
+					this.cbxEjecutarInicio.Text = "Iniciar peticiones de ping autom\u00E1ticamente al iniciar la aplicaci\u00F3n.";
+					this.lblGuardarLog.Text = "Guardar paquetes:";
+					this.cbxGuardarLog.Text = "Guardar hist\u00F3rico en un archivo (se crear\u00E1 un archivo log.txt).";
+					this.cbxGuardarLogRecibidos.Text = "Recibidos";
+					this.cbxGuardarLogPerdidos.Text = "Perdidos";
+					this.cbxGuardarLogCortes.Text = "Cortes de conexi\u00F3n";
+					this.lblDetectar.Text = "Detectar corte de conexi\u00F3n cuando se pierden";
+					this.lblDetectar2.Text = "paquetes seguidos.";
+					this.lblTituloMaximoGrafico.Text = "Valor m\u00E1ximo del gr\u00E1fico:";
+					this.lblTituloTamanoBuffer.Text = "Tama\u00F1o de buffer del paquete:";
+					this.lblTituloTiempoEspera.Text = "Tiempo de espera agotado en";
+					this.lblTituloPingCada.Text = "Hacer ping cada";
+					this.lblTituloPingCada2.Text = "segundo(s)";
+					this.btnCerrarOpciones.Text = "Aceptar";
+					this.lblGrupoAcerca.Text = "Acerca de...";
+					this.lblExplicacionAcerca.Text = "Gracias por utilizar esta aplicaci\u00F3n, espero que te sea de utilidad.\n\n" + "Esta aplicaci\u00F3n es totalmente gratuita, por lo que si has pagado por ella pide que te \ndevuelvan el dinero.\n\n" + "Todos los derechos reservados.";
+					this.niAbrirProgramaToolStripMenuItem.Text = "Mostrar/Ocultar PingStatus";
+					this.niSalirDelProgramaToolStripMenuItem1.Text = "Salir del programa";
+					this.pbxDonate.SendToBack();
+				}
+			}
+			this.actualizarPosicionesControles();
+		}
+		public void actualizarPosicionesControles()
+		{
+			for (int i = 0; i < this.intTotalPings; i++)
+			{
+				int num = i + 1;
+				if (this.cbxIdioma.SelectedItem.ToString() == "English")
+				{
+					this.lblEnviadosList[i].Location = new Point(125, this.lblEnviadosList[i].Location.Y);
+					this.lblRecibidosList[i].Location = new Point(125, this.lblRecibidosList[i].Location.Y);
+					this.lblPerdidosList[i].Location = new Point(125, this.lblPerdidosList[i].Location.Y);
+					this.lblCorteConexionList[i].Location = new Point(125, this.lblCorteConexionList[i].Location.Y);
+					this.lblMinimoList[i].Location = new Point(72, this.lblMinimoList[i].Location.Y);
+					this.lblMaximoList[i].Location = new Point(72, this.lblMaximoList[i].Location.Y);
+					this.lblPromedio1List[i].Location = new Point(225, this.lblPromedio1List[i].Location.Y);
+					this.lblPromedio5List[i].Location = new Point(225, this.lblPromedio5List[i].Location.Y);
+				}
+				else
+				{
+					this.lblEnviadosList[i].Location = new Point(131, this.lblEnviadosList[i].Location.Y);
+					this.lblRecibidosList[i].Location = new Point(131, this.lblRecibidosList[i].Location.Y);
+					this.lblPerdidosList[i].Location = new Point(131, this.lblPerdidosList[i].Location.Y);
+					this.lblCorteConexionList[i].Location = new Point(131, this.lblCorteConexionList[i].Location.Y);
+					this.lblMinimoList[i].Location = new Point(66, this.lblMinimoList[i].Location.Y);
+					this.lblMaximoList[i].Location = new Point(66, this.lblMaximoList[i].Location.Y);
+					this.lblPromedio1List[i].Location = new Point(231, this.lblPromedio1List[i].Location.Y);
+					this.lblPromedio5List[i].Location = new Point(231, this.lblPromedio5List[i].Location.Y);
+				}
+				this.nupPrimeroList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Size.Width + 4, this.nupPrimeroList[i].Location.Y);
+				this.nupSegundoList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Size.Width + 4, this.nupSegundoList[i].Location.Y);
+				this.nupTerceroList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Size.Width + 4, this.nupTerceroList[i].Location.Y);
+				this.nupCuartoList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Size.Width + 4, this.nupCuartoList[i].Location.Y);
+				this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimeroMs_" + num.ToString()].Location = new Point(this.nupPrimeroList[i].Location.X + this.nupPrimeroList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimeroMs_" + num.ToString()].Location.Y);
+				this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundoMs_" + num.ToString()].Location = new Point(this.nupSegundoList[i].Location.X + this.nupSegundoList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundoMs_" + num.ToString()].Location.Y);
+				this.Controls["pnlPing_" + num.ToString()].Controls["lblTerceroMs_" + num.ToString()].Location = new Point(this.nupTerceroList[i].Location.X + this.nupTerceroList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblTerceroMs_" + num.ToString()].Location.Y);
+				this.Controls["pnlPing_" + num.ToString()].Controls["lblCuartoMs_" + num.ToString()].Location = new Point(this.nupCuartoList[i].Location.X + this.nupCuartoList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblCuartoMs_" + num.ToString()].Location.Y);
+				this.cbxIdioma.Location = new Point(this.lblIdioma.Location.X + this.lblIdioma.Size.Width + 4, this.cbxIdioma.Location.Y);
+				this.cbxGuardarLogRecibidos.Location = new Point(this.lblGuardarLog.Location.X + this.lblGuardarLog.Size.Width + 4, this.cbxGuardarLogRecibidos.Location.Y);
+				this.cbxGuardarLogPerdidos.Location = new Point(this.cbxGuardarLogRecibidos.Location.X + this.cbxGuardarLogRecibidos.Size.Width + 20, this.cbxGuardarLogPerdidos.Location.Y);
+				this.cbxGuardarLogCortes.Location = new Point(this.cbxGuardarLogPerdidos.Location.X + this.cbxGuardarLogPerdidos.Size.Width + 20, this.cbxGuardarLogCortes.Location.Y);
+				this.nupPaquetesSeguidos.Location = new Point(this.lblDetectar.Location.X + this.lblDetectar.Size.Width + 4, this.nupPaquetesSeguidos.Location.Y);
+				this.lblDetectar2.Location = new Point(this.nupPaquetesSeguidos.Location.X + this.nupPaquetesSeguidos.Size.Width + 4, this.lblDetectar2.Location.Y);
+				this.nupMaximoGrafico.Location = new Point(this.lblTituloMaximoGrafico.Location.X + this.lblTituloMaximoGrafico.Size.Width + 4, this.nupMaximoGrafico.Location.Y);
+				this.lblTituloMaximoGrafico2.Location = new Point(this.nupMaximoGrafico.Location.X + this.nupMaximoGrafico.Size.Width + 4, this.lblTituloMaximoGrafico2.Location.Y);
+				this.nupTamanoBuffer.Location = new Point(this.lblTituloTamanoBuffer.Location.X + this.lblTituloTamanoBuffer.Size.Width + 4, this.nupTamanoBuffer.Location.Y);
+				this.lblTituloTamanoBuffer2.Location = new Point(this.nupTamanoBuffer.Location.X + this.nupTamanoBuffer.Size.Width + 4, this.lblTituloTamanoBuffer2.Location.Y);
+				this.nupTiempoEspera.Location = new Point(this.lblTituloTiempoEspera.Location.X + this.lblTituloTiempoEspera.Size.Width + 4, this.nupTiempoEspera.Location.Y);
+				this.lblTituloTiempoEspera2.Location = new Point(this.nupTiempoEspera.Location.X + this.nupTiempoEspera.Size.Width + 4, this.lblTituloTiempoEspera2.Location.Y);
+				this.nupPingCada.Location = new Point(this.lblTituloPingCada.Location.X + this.lblTituloPingCada.Size.Width + 4, this.nupPingCada.Location.Y);
+				this.lblTituloPingCada2.Location = new Point(this.nupPingCada.Location.X + this.nupPingCada.Size.Width + 4, this.lblTituloPingCada2.Location.Y);
+			}
+		}
+		public void mostrarOpciones()
+		{
+			this.pnlOpciones.Location = new Point(0, 108);
+			this.pnlOpciones.Visible = true;
+			this.pnlOpciones.BringToFront();
+		}
+		public void ocultarOpciones()
+		{
+			this.pnlOpciones.Visible = false;
+		}
+		public void mostrarEstado(int intElemento, string strFrase)
+		{
+			if (this.dgvRegistrosList[intElemento].InvokeRequired)
+			{
+				General.mostrarEstadoCallback d = new General.mostrarEstadoCallback(this.mostrarEstado);
+				base.Invoke(d, new object[]
+				{
+					intElemento,
+					strFrase
+				});
+				return;
+			}
+			Fichero fichero = new Fichero(this.strPathFicheroLogList[intElemento]);
+			DataGridViewCellStyle dataGridViewCellStyle = null;
+			DataGridViewCellStyle dataGridViewCellStyle2 = null;
+			string[] array = new string[3];
+			array[0] = strFrase.Split(new char[]
+			{
+				'#'
+			})[0];
+			array[1] = strFrase.Split(new char[]
+			{
+				'#'
+			})[1];
+			array[2] = strFrase.Split(new char[]
+			{
+				'#'
+			})[2];
+			if (array[1].ToString() == "recibido")
+			{
+				if (this.cbxRecibidosList[intElemento].Checked)
+				{
+					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
+					{
+						array[0].ToString(),
+						array[2].ToString()
+					});
+				}
+				int num = Convert.ToInt32(array[2].ToString().Replace(" ms", ""));
+				Color color = Color.White;
+				if (this.cbxMostrarColoresList[intElemento].Checked)
+				{
+					dataGridViewCellStyle = new DataGridViewCellStyle();
+					if (num <= Convert.ToInt32(this.nupPrimeroList[intElemento].Value))
+					{
+						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxPrimero_" + (intElemento + 1).ToString()].BackColor;
+						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxPrimero_" + (intElemento + 1).ToString()].BackColor;
+						color = dataGridViewCellStyle.BackColor;
+						if (intElemento + 1 == this.intPanelActivo)
+						{
+							this.niNotificador.Icon = this.icoPrimero;
+						}
+					}
+					else if (num <= Convert.ToInt32(this.nupSegundoList[intElemento].Value))
+					{
+						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxSegundo_" + (intElemento + 1).ToString()].BackColor;
+						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxSegundo_" + (intElemento + 1).ToString()].BackColor;
+						color = dataGridViewCellStyle.BackColor;
+						if (intElemento + 1 == this.intPanelActivo)
+						{
+							this.niNotificador.Icon = this.icoSegundo;
+						}
+					}
+					else if (num <= Convert.ToInt32(this.nupTerceroList[intElemento].Value))
+					{
+						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxTercero_" + (intElemento + 1).ToString()].BackColor;
+						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxTercero_" + (intElemento + 1).ToString()].BackColor;
+						color = dataGridViewCellStyle.BackColor;
+						if (intElemento + 1 == this.intPanelActivo)
+						{
+							this.niNotificador.Icon = this.icoTercero;
+						}
+					}
+					else if (num <= Convert.ToInt32(this.nupCuartoList[intElemento].Value))
+					{
+						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxCuarto_" + (intElemento + 1).ToString()].BackColor;
+						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxCuarto_" + (intElemento + 1).ToString()].BackColor;
+						color = dataGridViewCellStyle.BackColor;
+						if (intElemento + 1 == this.intPanelActivo)
+						{
+							this.niNotificador.Icon = this.icoCuarto;
+						}
+					}
+					else
+					{
+						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxQuinto_" + (intElemento + 1).ToString()].BackColor;
+						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxQuinto_" + (intElemento + 1).ToString()].BackColor;
+						color = dataGridViewCellStyle.BackColor;
+						if (intElemento + 1 == this.intPanelActivo)
+						{
+							this.niNotificador.Icon = this.icoQuinto;
+						}
+					}
+					if (this.cbxRecibidosList[intElemento].Checked)
+					{
+						this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle;
+						this.dgvRegistrosList[intElemento]["estado", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle;
+					}
+				}
+				if (this.cbxAutoScrollList[intElemento].Checked && this.cbxRecibidosList[intElemento].Checked)
+				{
+					this.dgvRegistrosList[intElemento].FirstDisplayedCell = this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1];
+				}
+				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = color;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = color;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = num.ToString();
+				this.desplazarBarrasGrafico(intElemento);
+				this.crearBarraGrafico(intElemento, num, color);
+			}
+			else if (array[1].ToString() == "perdido")
+			{
+				if (intElemento + 1 == this.intPanelActivo)
+				{
+					this.niNotificador.Icon = this.icoPorDefecto;
+				}
+				if (this.cbxPerdidosList[intElemento].Checked)
+				{
+					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
+					{
+						array[0].ToString(),
+						array[2].ToString()
+					});
+					if (this.cbxAutoScrollList[intElemento].Checked)
+					{
+						this.dgvRegistrosList[intElemento].FirstDisplayedCell = this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1];
+					}
+				}
+				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = Color.White;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = Color.White;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = "- - -";
+				this.desplazarBarrasGrafico(intElemento);
+				this.crearBarraGrafico(intElemento, -1, Color.White);
+			}
+			else if (array[1].ToString() == "corte")
+			{
+				dataGridViewCellStyle2 = new DataGridViewCellStyle();
+				dataGridViewCellStyle2.BackColor = Color.Red;
+				dataGridViewCellStyle2.SelectionBackColor = Color.Red;
+				if (intElemento + 1 == this.intPanelActivo)
+				{
+					this.niNotificador.Icon = this.icoPorDefecto;
+				}
+				if (this.cbxPerdidosList[intElemento].Checked)
+				{
+					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
+					{
+						array[0].ToString(),
+						array[2].ToString()
+					});
+					this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle2;
+					this.dgvRegistrosList[intElemento]["estado", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle2;
+					if (this.cbxAutoScrollList[intElemento].Checked)
+					{
+						this.dgvRegistrosList[intElemento].FirstDisplayedCell = this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1];
+					}
+				}
+				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyle2.BackColor;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyle2.BackColor;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = "- - -";
+				this.desplazarBarrasGrafico(intElemento);
+				this.crearBarraGrafico(intElemento, -1, Color.White);
+			}
+			this.lblEnviadosList[intElemento].Text = this.intEnviadosList[intElemento].ToString();
+			this.lblRecibidosList[intElemento].Text = this.intRecibidosList[intElemento].ToString();
+			this.lblPerdidosList[intElemento].Text = this.intPerdidosList[intElemento].ToString() + "  (" + Convert.ToInt64(Convert.ToDouble(this.intPerdidosList[intElemento]) / Convert.ToDouble(this.intEnviadosList[intElemento]) * 100.0).ToString() + "%)";
+			this.lblCorteConexionList[intElemento].Text = this.intCortesConexionList[intElemento].ToString();
+			if (array[1].ToString() == "recibido")
+			{
+				this.lblMinimoList[intElemento].Text = this.intMinimoList[intElemento].ToString() + " ms";
+				this.lblMaximoList[intElemento].Text = this.intMaximoList[intElemento].ToString() + " ms";
+			}
+			long num2 = 0L;
+			long num3 = 0L;
+			for (int i = 0; i < this.listaPromedio1List[intElemento].Length; i++)
+			{
+				if (this.listaPromedio1List[intElemento][i] >= 0L)
+				{
+					num2 += 1L;
+					num3 += this.listaPromedio1List[intElemento][i];
+				}
+			}
+			this.lblPromedio1List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num3) / (double)Convert.ToInt64(num2)).ToString() + " ms";
+			long num4 = 0L;
+			long num5 = 0L;
+			for (int j = 0; j < this.listaPromedio5List[intElemento].Length; j++)
+			{
+				if (this.listaPromedio5List[intElemento][j] >= 0L)
+				{
+					num4 += 1L;
+					num5 += this.listaPromedio5List[intElemento][j];
+				}
+			}
+			this.lblPromedio5List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num5) / (double)Convert.ToInt64(num4)).ToString() + " ms";
+			if (this.cbxGuardarLog.Checked)
+			{
+				string value;
+				string value2;
+				string value3;
+				string str;
+				string str2;
+				if (this.cbxIdioma.SelectedItem.ToString() == "English")
+				{
+					value = this.strLogRecibidoEN;
+					value2 = this.strLogPerdidoEN;
+					value3 = this.strLogCorteEN;
+					str = this.strLogCorteInicioEN;
+					str2 = this.strLogCorteFinalEN;
+				}
+				else
+				{
+					value = this.strLogRecibidoES;
+					value2 = this.strLogPerdidoES;
+					value3 = this.strLogCorteES;
+					str = this.strLogCorteInicioES;
+					str2 = this.strLogCorteFinalES;
+				}
+				if (this.cbxGuardarLogCortes.Checked && array[1].ToString() == "recibido" && this.strEstadoPingAnterior[intElemento] == "corte")
+				{
+					string str3 = "######## " + str2 + " #######################################";
+					fichero.escribirLinea(str3);
+				}
+				if (this.cbxGuardarLogRecibidos.Checked && array[1].ToString() == "recibido")
+				{
+					string str3 = value + " - " + array[0].ToString() + " - " + array[2].ToString();
+					fichero.escribirLinea(str3);
+				}
+				else if (this.cbxGuardarLogPerdidos.Checked && array[1].ToString() == "perdido")
+				{
+					string str3 = value2 + " - " + array[0].ToString() + " - " + array[2].ToString();
+					fichero.escribirLinea(str3);
+				}
+				else if (this.cbxGuardarLogCortes.Checked && array[1].ToString() == "corte")
+				{
+					string str3;
+					if (this.strEstadoPingAnterior[intElemento] != "corte")
+					{
+						str3 = "######## " + str + " #######################################";
+						fichero.escribirLinea(str3);
+					}
+					str3 = value3 + " - " + array[0].ToString() + " - " + array[2].ToString();
+					fichero.escribirLinea(str3);
+				}
+			}
+			this.strEstadoPingAnterior[intElemento] = array[1].ToString();
+		}
+		public void iniciarPararEjecucionPing(int intElemento)
+		{
+			if (intElemento == -1)
+			{
+				for (int i = 0; i < this.intTotalPings; i++)
+				{
+					this.iniciarPararEjecucionPingPanel(i);
+				}
+			}
+			else
+			{
+				this.iniciarPararEjecucionPingPanel(intElemento);
+			}
+			this.intPingsActivos = 0;
+			for (int i = 0; i < this.intTotalPings; i++)
+			{
+				if (this.bolEjecutarList[i])
+				{
+					this.intPingsActivos++;
+				}
+			}
+			if (!this.bgWorkerIniciar.IsBusy)
+			{
+				this.intNumWorkerIniciar = intElemento;
+				this.bgWorkerIniciar.RunWorkerAsync();
+			}
+		}
+	}
+}
