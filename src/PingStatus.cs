@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -443,6 +444,292 @@ namespace PingStatus {
 
             //Iniciamos temporizador inicio.
             this.timerInicio.Enabled = true;
+        }
+
+        //Evento que se ejecuta una sola vez, al terminar de cargar el formulario.
+        private void timerInicio_Tick(object sender, EventArgs e) {
+            this.timerInicio.Enabled = false;
+
+            //Iniciamos minimizado en la bandeja del sistema.
+            if (this.cbxIniciarSystemtray.Checked) {
+                this.Hide();
+            }
+
+            //Iniciamos los pings de todos los paneles con host.
+            if (this.cbxEjecutarInicio.Checked) {
+                this.ejecutarPararPing(-1, true);
+            }
+        }
+
+        //Evento que se ejecuta al cerrar el formulario.
+        private void General_FormClosing(object sender, FormClosingEventArgs e) {
+            //Paramos todos los pings y quitamos el icono de la bandeja del sistema.
+            this.ejecutarPararPing(-1, false);
+            this.niNotificador.Visible = false;
+        }
+
+        //Eventos que muestran el panel de ping pulsado.
+        private void pbxPanelPing_Click(object sender, EventArgs e) {
+            this.mostrarPanelPing(this.obtenerNumeroPanel(sender));
+        }
+
+        private void lblPanelPing_Click(object sender, EventArgs e) {
+            this.mostrarPanelPing(Convert.ToInt32(((Label)sender).Tag));
+        }
+
+        //Eventos que inician o pausan el ping de un panel (el panel plantilla _0 no hace nada).
+        private void pbxIniciarDesactivado_Click(object sender, EventArgs e) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                this.ejecutarPararPing(intPanel - 1, true);
+            }
+        }
+
+        private void pbxPausarDesactivado_Click(object sender, EventArgs e) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                this.ejecutarPararPing(intPanel - 1, false);
+            }
+        }
+
+        //Eventos que inician o pausan los pings de todos los paneles.
+        private void pbxIniciarTodos_Click(object sender, EventArgs e) {
+            this.ejecutarPararPing(-1, true);
+        }
+
+        private void pbxPausarTodos_Click(object sender, EventArgs e) {
+            this.ejecutarPararPing(-1, false);
+        }
+
+        //Eventos de los campos del host: actualizamos los paneles, los logs y la configuración.
+        private void txtIP_TextChanged(object sender, EventArgs e) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                this.mostrarEstadoPaneles();
+                this.obtenerRutaArchivosLog();
+                this.guardarConfiguracion(intPanel - 1);
+            }
+        }
+
+        private void txtAlias_TextChanged(object sender, EventArgs e) {
+            this.txtIP_TextChanged(sender, e);
+        }
+
+        //Eventos de las opciones de cada panel, que sólo guardan su valor.
+        private void cbxRecibidos_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void cbxPerdidos_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void cbxAutoScroll_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void cbxMostrarColores_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void nupPrimero_ValueChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void nupSegundo_ValueChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        private void nupTercero_ValueChanged(object sender, EventArgs e) {
+            this.guardarConfiguracionPanel(sender);
+        }
+
+        //Evento del cuarto nivel de ping, que también cambia el texto "ping superior a".
+        private void nupCuarto_ValueChanged(object sender, EventArgs e) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                String strValor = ((NumericUpDown)sender).Value.ToString();
+                this.strPingSuperiorESList[intPanel - 1] = "ping superior a " + strValor + " ms";
+                this.strPingSuperiorENList[intPanel - 1] = "ping above " + strValor + " ms";
+
+                if (this.cbxIdioma.SelectedItem.ToString() == "English") {
+                    this.pnlPingList[intPanel - 1].Controls["lblQuinto_" + intPanel].Text = this.strPingSuperiorENList[intPanel - 1];
+                } else {
+                    this.pnlPingList[intPanel - 1].Controls["lblQuinto_" + intPanel].Text = this.strPingSuperiorESList[intPanel - 1];
+                }
+
+                this.guardarConfiguracion(intPanel - 1);
+            }
+        }
+
+        //Evento que vacía la tabla de registros del panel.
+        private void lnkVaciarTabla_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                this.dgvRegistrosList[intPanel - 1].Rows.Clear();
+            }
+        }
+
+        //Eventos que muestran y ocultan el panel de opciones.
+        private void pbxOpciones_Click(object sender, EventArgs e) {
+            this.mostrarOpciones();
+        }
+
+        private void btnCerrarOpciones_Click(object sender, EventArgs e) {
+            this.ocultarOpciones();
+        }
+
+        //Evento que cambia el idioma.
+        private void cbxIdioma_SelectedIndexChanged(object sender, EventArgs e) {
+            this.actualizarTraducciones();
+            this.guardarConfiguracion(-1);
+        }
+
+        //Eventos de las opciones numéricas.
+        private void nupMaximoGrafico_ValueChanged(object sender, EventArgs e) {
+            this.intMaximoGrafico = Convert.ToInt64(this.nupMaximoGrafico.Value);
+            for (int i = 0; i < this.intTotalPings; i++) {
+                this.lblGraficoMaximoList[i].Text = this.intMaximoGrafico.ToString() + " ms";
+            }
+            this.guardarConfiguracion(-1);
+        }
+
+        private void nupTamanoBuffer_ValueChanged(object sender, EventArgs e) {
+            this.intTamanoBuffer = Convert.ToInt64(this.nupTamanoBuffer.Value);
+            this.guardarConfiguracion(-1);
+        }
+
+        private void nupTiempoEspera_ValueChanged(object sender, EventArgs e) {
+            this.intTiempoEspera = Convert.ToInt64(this.nupTiempoEspera.Value);
+            this.guardarConfiguracion(-1);
+        }
+
+        private void nupPingCada_ValueChanged(object sender, EventArgs e) {
+            this.intPingCada = Convert.ToInt32(this.nupPingCada.Value);
+            this.guardarConfiguracion(-1);
+        }
+
+        private void nupPaquetesSeguidos_ValueChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        //Eventos de las opciones de inicio.
+        private void cbxIniciarSystemtray_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        private void cbxEjecutarInicio_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        //Evento que activa o desactiva guardar la configuración.
+        private void cbxGuardarConfiguracion_CheckedChanged(object sender, EventArgs e) {
+            if (this.bolInicializando) {
+                return;
+            }
+
+            if (this.cbxGuardarConfiguracion.Checked) {
+                //Guardamos toda la configuración.
+                this.guardarInformacionAplicacion(-1);
+                for (int i = 0; i < this.intTotalPings; i++) {
+                    this.guardarInformacionAplicacion(i);
+                }
+            } else {
+                //Eliminamos el fichero de configuración.
+                Fichero objFichero = new Fichero(this.strPathFicheroConfiguracion);
+                if (objFichero.eliminarArchivo(this.strPathFicheroConfiguracion) == "#ERROR#") {
+                    this.lblEstadoOpciones.ForeColor = Color.Red;
+                    if (this.cbxIdioma.SelectedItem.ToString() == "English") {
+                        this.lblEstadoOpciones.Text = this.strErrorEliminarEN;
+                    } else {
+                        this.lblEstadoOpciones.Text = this.strErrorEliminarES;
+                    }
+                } else {
+                    this.lblEstadoOpciones.Text = "";
+                }
+            }
+        }
+
+        //Eventos de las opciones del log.
+        private void cbxGuardarLog_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        private void cbxGuardarLogRecibidos_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        private void cbxGuardarLogPerdidos_CheckedChanged(object sender, EventArgs e) {
+            //Guardar los perdidos también guarda los cortes de conexión.
+            if (this.cbxGuardarLogPerdidos.Checked) {
+                this.cbxGuardarLogCortes.Checked = true;
+            }
+            this.cbxGuardarLogCortes.Enabled = !this.cbxGuardarLogPerdidos.Checked;
+            this.guardarConfiguracion(-1);
+        }
+
+        private void cbxGuardarLogCortes_CheckedChanged(object sender, EventArgs e) {
+            this.guardarConfiguracion(-1);
+        }
+
+        //Eventos del icono de la bandeja del sistema: mostrar u ocultar la ventana y salir.
+        private void niNotificador_MouseClick(object sender, MouseEventArgs e) {
+            if (e.Button == MouseButtons.Left) {
+                this.niAbrirSyncroToolStripMenuItem_Click(sender, e);
+            }
+        }
+
+        private void niAbrirSyncroToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (this.Visible) {
+                this.Hide();
+            } else {
+                this.Show();
+                this.Activate();
+            }
+        }
+
+        private void niSalirDelProgramaToolStripMenuItem1_Click(object sender, EventArgs e) {
+            this.Close();
+        }
+
+        //Eventos que abren la página de donaciones.
+        private void pbxDonar_Click(object sender, EventArgs e) {
+            this.abrirURL(this.strURLDonacionES);
+        }
+
+        private void pbxDonate_Click(object sender, EventArgs e) {
+            this.abrirURL(this.strURLDonacionEN);
+        }
+
+        //Obtiene el número de panel del final del nombre del control ("_N").
+        private int obtenerNumeroPanel(object sender) {
+            String strNombre = ((Control)sender).Name;
+            return Convert.ToInt32(strNombre.Substring(strNombre.LastIndexOf('_') + 1));
+        }
+
+        //Guarda una parte de la configuración (-1 la general), si se guarda la configuración y no se está inicializando.
+        private void guardarConfiguracion(int intElemento) {
+            if (this.cbxGuardarConfiguracion.Checked && !this.bolInicializando) {
+                this.guardarInformacionAplicacion(intElemento);
+            }
+        }
+
+        //Guarda la configuración del panel del control (el panel plantilla _0 no se guarda).
+        private void guardarConfiguracionPanel(object sender) {
+            int intPanel = this.obtenerNumeroPanel(sender);
+            if (intPanel > 0) {
+                this.guardarConfiguracion(intPanel - 1);
+            }
+        }
+
+        //Abre una dirección web con el programa predeterminado del sistema.
+        private void abrirURL(String strURL) {
+            try {
+                Process.Start(strURL);
+            } catch (Win32Exception) {
+                //Mono en Linux no abre direcciones web por sí mismo: se la pasamos a xdg-open.
+                Process.Start("xdg-open", strURL);
+            }
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Threading;
@@ -367,7 +368,8 @@ namespace PingStatus
 					num3 += this.listaPromedio1List[intElemento][i];
 				}
 			}
-			this.lblPromedio1List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num3) / (double)Convert.ToInt64(num2)).ToString() + " ms";
+			if (num2 > 0L)
+				this.lblPromedio1List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num3) / (double)Convert.ToInt64(num2)).ToString() + " ms";
 			long num4 = 0L;
 			long num5 = 0L;
 			for (int j = 0; j < this.listaPromedio5List[intElemento].Length; j++)
@@ -378,7 +380,8 @@ namespace PingStatus
 					num5 += this.listaPromedio5List[intElemento][j];
 				}
 			}
-			this.lblPromedio5List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num5) / (double)Convert.ToInt64(num4)).ToString() + " ms";
+			if (num4 > 0L)
+				this.lblPromedio5List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num5) / (double)Convert.ToInt64(num4)).ToString() + " ms";
 			if (this.cbxGuardarLog.Checked)
 			{
 				string value;
@@ -456,6 +459,153 @@ namespace PingStatus
 			{
 				this.intNumWorkerIniciar = intElemento;
 				this.bgWorkerIniciar.RunWorkerAsync();
+			}
+		}
+		private delegate void mostrarEstadoCallback(int intElemento, string strFrase);
+		public void ejecutarPararPing(int intElemento, bool bolEjecutar)
+		{
+			for (int i = 0; i < this.intTotalPings; i++)
+			{
+				if (intElemento == -1 || intElemento == i)
+				{
+					this.bolEjecutarList[i] = bolEjecutar;
+				}
+			}
+			this.iniciarPararEjecucionPing(intElemento);
+			if (this.intPingsActivos > 0)
+			{
+				this.pbxIniciarTodosActivado.BringToFront();
+				this.pbxPausarTodosDesactivado.BringToFront();
+			}
+			else
+			{
+				this.pbxIniciarTodosDesactivado.BringToFront();
+				this.pbxPausarTodosActivado.BringToFront();
+			}
+		}
+		public void iniciarPararEjecucionPingPanel(int intElemento)
+		{
+			if (this.txtIPList[intElemento].Text.Trim() == "")
+			{
+				this.bolEjecutarList[intElemento] = false;
+			}
+			if (this.bolEjecutarList[intElemento])
+			{
+				//El arranque anterior sigue ocupado hasta procesar su final: se espera para no perder este.
+				while (this.bgWorkerIniciar.IsBusy)
+				{
+					Application.DoEvents();
+					Thread.Sleep(10);
+				}
+				this.pbxIniciarActivadoList[intElemento].BringToFront();
+				this.pbxPausarDesactivadoList[intElemento].BringToFront();
+			}
+			else
+			{
+				this.bgWorkerList[intElemento].CancelAsync();
+				this.pbxIniciarDesactivadoList[intElemento].BringToFront();
+				this.pbxPausarActivadoList[intElemento].BringToFront();
+			}
+		}
+		private void bgWorkerIniciar_DoWork(object sender, DoWorkEventArgs e)
+		{
+			for (int i = 0; i < this.intTotalPings; i++)
+			{
+				if ((this.intNumWorkerIniciar == -1 || this.intNumWorkerIniciar == i) && this.bolEjecutarList[i])
+				{
+					//Un worker pausado termina tras su última espera; después se arranca de nuevo.
+					while (this.bgWorkerList[i].IsBusy && this.bgWorkerList[i].CancellationPending)
+					{
+						Thread.Sleep(10);
+					}
+					if (!this.bgWorkerList[i].IsBusy)
+					{
+						//Se entrega el número de panel en intNumWorker y se espera a que el worker lo lea.
+						lock (this.bgWorkerList)
+						{
+							this.intNumWorker = i;
+							this.bgWorkerList[i].RunWorkerAsync();
+							Monitor.Wait(this.bgWorkerList);
+						}
+					}
+				}
+			}
+		}
+		private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
+		{
+			BackgroundWorker bgWorker = (BackgroundWorker)sender;
+			int i;
+			lock (this.bgWorkerList)
+			{
+				i = this.intNumWorker;
+				Monitor.Pulse(this.bgWorkerList);
+			}
+			Ping ping = new Ping();
+			long intPerdidosSeguidos = 0L;
+			bool bolCorte = false;
+			while (this.bolEjecutarList[i] && !bgWorker.CancellationPending)
+			{
+				string strFrase = DateTime.Now.ToString();
+				string strEstado;
+				long intTiempo = -1L;
+				this.intEnviadosList[i]++;
+				try
+				{
+					PingReply pingReply = ping.Send(this.txtIPList[i].Text.Trim(), (int)this.intTiempoEspera, new byte[this.intTamanoBuffer]);
+					strEstado = pingReply.Status.ToString();
+					if (pingReply.Status == IPStatus.Success)
+					{
+						intTiempo = pingReply.RoundtripTime;
+					}
+				}
+				catch (Exception ex)
+				{
+					strEstado = ex.Message;
+				}
+				if (intTiempo >= 0L)
+				{
+					this.intRecibidosList[i]++;
+					if (this.intRecibidosList[i] == 1L || intTiempo < this.intMinimoList[i])
+					{
+						this.intMinimoList[i] = intTiempo;
+					}
+					if (intTiempo > this.intMaximoList[i])
+					{
+						this.intMaximoList[i] = intTiempo;
+					}
+					this.listaPromedio1List[i][this.intPosPromedio1List[i]] = intTiempo;
+					this.intPosPromedio1List[i] = (this.intPosPromedio1List[i] + 1) % this.listaPromedio1List[i].Length;
+					this.listaPromedio5List[i][this.intPosPromedio5List[i]] = intTiempo;
+					this.intPosPromedio5List[i] = (this.intPosPromedio5List[i] + 1) % this.listaPromedio5List[i].Length;
+					intPerdidosSeguidos = 0L;
+					bolCorte = false;
+					strFrase = strFrase + "#recibido#" + intTiempo.ToString() + " ms";
+				}
+				else
+				{
+					this.intPerdidosList[i]++;
+					intPerdidosSeguidos++;
+					if (intPerdidosSeguidos <= Convert.ToInt64(this.nupPaquetesSeguidos.Value))
+					{
+						strFrase = strFrase + "#perdido#" + strEstado;
+					}
+					else
+					{
+						//Pasados los paquetes seguidos indicados, el resto de la racha de perdidos es un único corte.
+						if (!bolCorte)
+						{
+							this.intCortesConexionList[i]++;
+							bolCorte = true;
+						}
+						strFrase = strFrase + "#corte#" + strEstado;
+					}
+				}
+				base.Invoke(new General.mostrarEstadoCallback(this.mostrarEstado), new object[]
+				{
+					i,
+					strFrase
+				});
+				Thread.Sleep(this.intPingCada * 1000);
 			}
 		}
 	}

@@ -468,6 +468,26 @@ namespace PingStatus
                     {
                         bolError = true;
                     }
+
+                    if (objFichero.escribirValor("save_log", cbxGuardarLog.Checked.ToString()) == "#ERROR#")
+                    {
+                        bolError = true;
+                    }
+
+                    if (objFichero.escribirValor("log_received", cbxGuardarLogRecibidos.Checked.ToString()) == "#ERROR#")
+                    {
+                        bolError = true;
+                    }
+
+                    if (objFichero.escribirValor("log_lost", cbxGuardarLogPerdidos.Checked.ToString()) == "#ERROR#")
+                    {
+                        bolError = true;
+                    }
+
+                    if (objFichero.escribirValor("log_failure", cbxGuardarLogCortes.Checked.ToString()) == "#ERROR#")
+                    {
+                        bolError = true;
+                    }
                 }
 
                 //Ha ocurrido un error al guardar la configuración de la aplicación

@@ -1,0 +1,123 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace PingStatus.Tests {
+
+    //Paneles, campos del host, niveles de ping, opciones, configuración guardada y logs.
+    [TestFixture]
+    public class PanelesTests : PruebaFormulario {
+
+        [Test]
+        public void PulsarUnaCasillaMuestraSuPanel() {
+            this.abrir();
+
+            this.pulsar("pbxPanelPing_5");
+            Assert.IsTrue(this.control<Panel>("pnlPing_5").Visible);
+            Assert.IsFalse(this.control<Panel>("pnlPing_1").Visible);
+
+            this.pulsar("lblPanelPing_7");
+            Assert.IsTrue(this.control<Panel>("pnlPing_7").Visible);
+            Assert.IsFalse(this.control<Panel>("pnlPing_5").Visible);
+        }
+
+        [Test]
+        public void LaConfiguracionSeGuardaSeLeeAlAbrirYSeBorra() {
+            this.abrir();
+            this.control<CheckBox>("cbxGuardarConfiguracion").Checked = true;
+            Assert.IsTrue(File.Exists(this.ruta("config.txt")));
+            this.control<TextBox>("txtIP_1").Text = "127.0.0.1";
+            this.control<TextBox>("txtAlias_1").Text = "bucle";
+            this.control<NumericUpDown>("nupCuarto_2").Value = 150;
+            this.control<ComboBox>("cbxIdioma").SelectedItem = "Español";
+            this.control<NumericUpDown>("nupPingCada").Value = 2;
+            this.control<CheckBox>("cbxGuardarLog").Checked = true;
+            this.control<CheckBox>("cbxGuardarLogPerdidos").Checked = true;
+            this.cerrar();
+
+            this.abrir();
+            Assert.IsTrue(this.control<CheckBox>("cbxGuardarConfiguracion").Checked);
+            Assert.AreEqual("127.0.0.1", this.control<TextBox>("txtIP_1").Text);
+            Assert.AreEqual("bucle", this.control<TextBox>("txtAlias_1").Text);
+            Assert.AreEqual(150, this.control<NumericUpDown>("nupCuarto_2").Value);
+            Assert.AreEqual("ping superior a 150 ms", this.control<Label>("lblQuinto_2").Text);
+            Assert.AreEqual("Español", this.control<ComboBox>("cbxIdioma").SelectedItem);
+            Assert.AreEqual(2, this.campo<int>("intPingCada"));
+            Assert.IsTrue(this.control<CheckBox>("cbxGuardarLog").Checked);
+            Assert.IsTrue(this.control<CheckBox>("cbxGuardarLogPerdidos").Checked);
+            Assert.IsTrue(this.control<CheckBox>("cbxGuardarLogCortes").Checked);
+            Assert.IsFalse(this.control<CheckBox>("cbxGuardarLogCortes").Enabled);
+
+            this.control<CheckBox>("cbxGuardarConfiguracion").Checked = false;
+            Assert.IsFalse(File.Exists(this.ruta("config.txt")));
+        }
+
+        [Test]
+        public void ElPanelPlantillaNoHaceNada() {
+            this.abrir();
+            this.control<CheckBox>("cbxGuardarConfiguracion").Checked = true;
+            String strConfiguracion = File.ReadAllText(this.ruta("config.txt"));
+
+            this.control<TextBox>("txtIP_0").Text = "127.0.0.1";
+            this.control<NumericUpDown>("nupCuarto_0").Value = 300;
+            this.control<CheckBox>("cbxRecibidos_0").Checked = false;
+            this.pulsar("pbxIniciarDesactivado_0");
+
+            Assert.AreEqual(strConfiguracion, File.ReadAllText(this.ruta("config.txt")));
+            Assert.AreEqual(0, this.campo<int>("intPingsActivos"));
+        }
+
+        [Test]
+        public void CambiarElIdiomaTraduceLosTextos() {
+            this.abrir();
+            ComboBox cbxIdioma = this.control<ComboBox>("cbxIdioma");
+
+            cbxIdioma.SelectedItem = "Español";
+            Assert.AreEqual("Opciones", this.control<Label>("lblGrupoOpciones").Text);
+            cbxIdioma.SelectedItem = "English";
+            Assert.AreEqual("Options", this.control<Label>("lblGrupoOpciones").Text);
+        }
+
+        [Test]
+        public void ElCuartoNivelYElMaximoDelGraficoCambianSusTextos() {
+            this.abrir();
+            ComboBox cbxIdioma = this.control<ComboBox>("cbxIdioma");
+            cbxIdioma.SelectedItem = "English";
+
+            this.control<NumericUpDown>("nupCuarto_2").Value = 250;
+            Assert.AreEqual("ping above 250 ms", this.control<Label>("lblQuinto_2").Text);
+            cbxIdioma.SelectedItem = "Español";
+            Assert.AreEqual("ping superior a 250 ms", this.control<Label>("lblQuinto_2").Text);
+            Assert.AreEqual("ping superior a 100 ms", this.control<Label>("lblQuinto_3").Text);
+
+            this.control<NumericUpDown>("nupMaximoGrafico").Value = 500;
+            Assert.AreEqual("500 ms", this.control<Label>("lblGraficoMaximo_1").Text);
+            Assert.AreEqual("500 ms", this.control<Label>("lblGraficoMaximo_24").Text);
+        }
+
+        [Test]
+        public void ElLogGuardaRecibidosPerdidosYCortes() {
+            this.abrir();
+            this.control<ComboBox>("cbxIdioma").SelectedItem = "English";
+            this.control<NumericUpDown>("nupPaquetesSeguidos").Value = 1;
+            this.control<CheckBox>("cbxGuardarLog").Checked = true;
+            this.control<CheckBox>("cbxGuardarLogRecibidos").Checked = true;
+            this.control<CheckBox>("cbxGuardarLogPerdidos").Checked = true;
+            this.control<TextBox>("txtIP_2").Text = "127.0.0.1";
+            this.control<TextBox>("txtAlias_2").Text = "bucle";
+            this.control<TextBox>("txtIP_3").Text = "nohost.invalid";
+
+            this.pulsar("pbxIniciarDesactivado_2");
+            this.pulsar("pbxIniciarDesactivado_3");
+            this.esperar(() => this.tabla(2).Rows.Count >= 1 && this.tabla(3).Rows.Count >= 3, 15, "No llegan los pings");
+            this.pulsar("pbxPausarTodosDesactivado");
+
+            StringAssert.Contains("RECEIVED - ", File.ReadAllText(this.ruta("log_bucle_127.0.0.1.txt")));
+            String strLogPerdidos = File.ReadAllText(this.ruta("log_nohost.invalid.txt"));
+            StringAssert.Contains("LOST     - ", strLogPerdidos);
+            StringAssert.Contains("######## FAILURE START ####", strLogPerdidos);
+            StringAssert.Contains("FAILURE  - ", strLogPerdidos);
+        }
+    }
+}
