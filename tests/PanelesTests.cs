@@ -54,6 +54,17 @@ namespace PingStatus.Tests {
         }
 
         [Test]
+        public void UnaConfiguracionIlegibleSeAvisaYSeBorra() {
+            File.WriteAllLines(this.ruta("config.txt"), new String[] { "save_configuration=[True]", "value_graphic=[abc]" });
+            this.abrir();
+
+            Assert.AreEqual(this.campo<String>("strErrorObtenerEN"), this.control<Label>("lblEstadoOpciones").Text);
+            Assert.IsTrue(this.control<Panel>("pnlOpciones").Visible);
+            Assert.IsFalse(this.control<CheckBox>("cbxGuardarConfiguracion").Checked);
+            Assert.IsFalse(File.Exists(this.ruta("config.txt")));
+        }
+
+        [Test]
         public void ElPanelPlantillaNoHaceNada() {
             this.abrir();
             this.control<CheckBox>("cbxGuardarConfiguracion").Checked = true;
