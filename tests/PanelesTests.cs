@@ -29,6 +29,7 @@ namespace PingStatus.Tests {
             Assert.IsTrue(File.Exists(this.ruta("config.txt")));
             this.control<TextBox>("txtIP_1").Text = "127.0.0.1";
             this.control<TextBox>("txtAlias_1").Text = "bucle";
+            this.control<TextBox>("txtAlias_2").Text = "Casa [router]";
             this.control<NumericUpDown>("nupCuarto_2").Value = 150;
             this.control<ComboBox>("cbxIdioma").SelectedItem = "Español";
             this.control<NumericUpDown>("nupPingCada").Value = 2;
@@ -40,6 +41,7 @@ namespace PingStatus.Tests {
             Assert.IsTrue(this.control<CheckBox>("cbxGuardarConfiguracion").Checked);
             Assert.AreEqual("127.0.0.1", this.control<TextBox>("txtIP_1").Text);
             Assert.AreEqual("bucle", this.control<TextBox>("txtAlias_1").Text);
+            Assert.AreEqual("Casa [router]", this.control<TextBox>("txtAlias_2").Text);
             Assert.AreEqual(150, this.control<NumericUpDown>("nupCuarto_2").Value);
             Assert.AreEqual("ping superior a 150 ms", this.control<Label>("lblQuinto_2").Text);
             Assert.AreEqual("Español", this.control<ComboBox>("cbxIdioma").SelectedItem);
@@ -88,6 +90,14 @@ namespace PingStatus.Tests {
             Assert.AreEqual("Opciones", this.control<Label>("lblGrupoOpciones").Text);
             cbxIdioma.SelectedItem = "English";
             Assert.AreEqual("Options", this.control<Label>("lblGrupoOpciones").Text);
+
+            //Escribir en la casilla del idioma no la deja sin idioma: guardar la configuración sigue funcionando.
+            this.control<CheckBox>("cbxGuardarConfiguracion").Checked = true;
+            this.pulsar("pbxOpcionesDesactivado");
+            this.teclear(cbxIdioma, "Fr");
+            this.control<NumericUpDown>("nupPingCada").Value = 2;
+            Assert.AreEqual("English", cbxIdioma.SelectedItem);
+            StringAssert.Contains("language=[English]", File.ReadAllText(this.ruta("config.txt")));
         }
 
         [Test]
@@ -118,13 +128,18 @@ namespace PingStatus.Tests {
             this.control<TextBox>("txtIP_2").Text = "127.0.0.1";
             this.control<TextBox>("txtAlias_2").Text = "bucle";
             this.control<TextBox>("txtIP_3").Text = "nohost.invalid";
+            this.control<TextBox>("txtIP_4").Text = "127.0.0.1";
+            this.control<TextBox>("txtAlias_4").Text = "Casa/Oficina";
 
             this.pulsar("pbxIniciarDesactivado_2");
             this.pulsar("pbxIniciarDesactivado_3");
-            this.esperar(() => this.tabla(2).Rows.Count >= 1 && this.tabla(3).Rows.Count >= 3, 15, "No llegan los pings");
+            this.pulsar("pbxIniciarDesactivado_4");
+            this.esperar(() => this.tabla(2).Rows.Count >= 1 && this.tabla(3).Rows.Count >= 3 && this.tabla(4).Rows.Count >= 1, 15, "No llegan los pings");
             this.pulsar("pbxPausarTodosDesactivado");
 
             StringAssert.Contains("RECEIVED - ", File.ReadAllText(this.ruta("log_bucle_127.0.0.1.txt")));
+            //Un alias con un carácter que no admite un nombre de fichero también guarda su log.
+            StringAssert.Contains("RECEIVED - ", File.ReadAllText(this.ruta("log_Casa_Oficina_127.0.0.1.txt")));
             String strLogPerdidos = File.ReadAllText(this.ruta("log_nohost.invalid.txt"));
             StringAssert.Contains("LOST     - ", strLogPerdidos);
             StringAssert.Contains("######## FAILURE START ####", strLogPerdidos);

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -77,6 +79,15 @@ namespace PingStatus.Tests {
         //Pulsa un control a través de su evento Click.
         protected void pulsar(String strNombre) {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.control<Control>(strNombre), new object[] { EventArgs.Empty });
+        }
+
+        //Pulsa el control con el ratón y escribe el texto con el teclado, como un usuario (xdotool).
+        protected void teclear(Control ctlControl, String strTexto) {
+            Point ptPunto = ctlControl.PointToScreen(new Point(10, ctlControl.Height / 2));
+            Process.Start("xdotool", "mousemove " + ptPunto.X + " " + ptPunto.Y + " click 1 type " + strTexto).WaitForExit();
+            this.procesar(500);
+            Process.Start("xdotool", "key Escape").WaitForExit();
+            this.procesar(200);
         }
 
         protected DataGridView tabla(int intPanel) {

@@ -70,7 +70,7 @@ namespace PingStatus
 						if (strLeido.IndexOf(strClave) >= 0)
 						{
 							ind_ini = strLeido.IndexOf("[");
-							ind_fin = strLeido.IndexOf("]");
+							ind_fin = strLeido.LastIndexOf("]");
 							strObtenido = strLeido.Substring(ind_ini + 1, ind_fin - ind_ini - 1);
 							valor_obtenido = true;
 						}

@@ -971,6 +971,7 @@ namespace PingStatus
             // 
             // cbxIdioma
             // 
+            this.cbxIdioma.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxIdioma.FormattingEnabled = true;
             this.cbxIdioma.Items.AddRange(new object[] {
             "English",

@@ -133,13 +133,14 @@ namespace PingStatus
             {
                 if (txtIPList[i].Text.Trim() != "")
                 {
+                    //Los caracteres que no admite un nombre de fichero se cambian por "_"
                     if (txtAliasList[i].Text.Trim() != "")
                     {
-                        strPathFicheroLogList[i] = Environment.CurrentDirectory + @"\log_" + txtAliasList[i].Text.Trim() + "_" + txtIPList[i].Text.Trim() + ".txt";
+                        strPathFicheroLogList[i] = Environment.CurrentDirectory + @"\log_" + String.Join("_", (txtAliasList[i].Text.Trim() + "_" + txtIPList[i].Text.Trim()).Split(System.IO.Path.GetInvalidFileNameChars())) + ".txt";
                     }
                     else
                     {
-                        strPathFicheroLogList[i] = Environment.CurrentDirectory + @"\log_" + txtIPList[i].Text.Trim() + ".txt";
+                        strPathFicheroLogList[i] = Environment.CurrentDirectory + @"\log_" + String.Join("_", txtIPList[i].Text.Trim().Split(System.IO.Path.GetInvalidFileNameChars())) + ".txt";
                     }
                 }
             }
