@@ -888,7 +888,7 @@ namespace PingStatus
             this.niAbrirProgramaToolStripMenuItem.Name = "niAbrirProgramaToolStripMenuItem";
             this.niAbrirProgramaToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.niAbrirProgramaToolStripMenuItem.Text = "Mostrar/Ocultar PingStatus";
-            this.niAbrirProgramaToolStripMenuItem.Click += new System.EventHandler(this.niAbrirSyncroToolStripMenuItem_Click);
+            this.niAbrirProgramaToolStripMenuItem.Click += new System.EventHandler(this.niAbrirProgramaToolStripMenuItem_Click);
             // 
             // niSalirDelProgramaToolStripMenuItem1
             // 

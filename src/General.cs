@@ -675,11 +675,11 @@ namespace PingStatus {
         //Eventos del icono de la bandeja del sistema: mostrar u ocultar la ventana y salir.
         private void niNotificador_MouseClick(object sender, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                this.niAbrirSyncroToolStripMenuItem_Click(sender, e);
+                this.niAbrirProgramaToolStripMenuItem_Click(sender, e);
             }
         }
 
-        private void niAbrirSyncroToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void niAbrirProgramaToolStripMenuItem_Click(object sender, EventArgs e) {
             if (this.Visible) {
                 this.Hide();
             } else {
