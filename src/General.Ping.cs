@@ -12,38 +12,38 @@ namespace PingStatus
 		{
 			for (int i = 0; i < this.intTotalPings; i++)
 			{
-				int num = i + 1;
+				int intPanel = i + 1;
 				if (this.cbxIdioma.SelectedItem.ToString() == "English")
 				{
 					this.dgvRegistrosList[i].Columns["hora"].HeaderText = "Timestamp";
 					this.dgvRegistrosList[i].Columns["estado"].HeaderText = "Status";
 					this.lblGrupoInfo.Text = "Ping request information";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblIP_" + num.ToString()].Text = "IP or URL:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblAlias_" + num.ToString()].Text = "Alias:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblIP_" + intPanel.ToString()].Text = "IP or URL:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblAlias_" + intPanel.ToString()].Text = "Alias:";
 					this.lblDonar.Text = "If you find this application useful,\n\rhelp us to maintain it.\n\rThank you!!";
 					this.lblGrupoEstadisticasList[i].Text = this.strGrupoEstadisticasENList[i];
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblMostrar_" + num.ToString()].Text = "Show packets:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblMostrar_" + intPanel.ToString()].Text = "Show packets:";
 					this.cbxRecibidosList[i].Text = "Received";
 					this.cbxPerdidosList[i].Text = "Lost";
 					this.cbxAutoScrollList[i].Text = "Auto-scroll";
 					this.lnkVaciarTablaList[i].Text = "Clean table";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + num.ToString()].Text = "Detailed stats";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloEnviados_" + num.ToString()].Text = "Packets sent:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloRecibidos_" + num.ToString()].Text = "Packets received:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPerdidos_" + num.ToString()].Text = "Packets lost:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloCorteConexion_" + num.ToString()].Text = "Connection failure:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloTiemposLimite_" + num.ToString()].Text = "Ping:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMinimo_" + num.ToString()].Text = "Minimum:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMaximo_" + num.ToString()].Text = "Maximum:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio1_" + num.ToString()].Text = "Average (1 min):";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio5_" + num.ToString()].Text = "Average (5 min):";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoNivelesPing_" + num.ToString()].Text = "Ping levels";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + intPanel.ToString()].Text = "Detailed stats";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloEnviados_" + intPanel.ToString()].Text = "Packets sent:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloRecibidos_" + intPanel.ToString()].Text = "Packets received:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPerdidos_" + intPanel.ToString()].Text = "Packets lost:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloCorteConexion_" + intPanel.ToString()].Text = "Connection failure:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloTiemposLimite_" + intPanel.ToString()].Text = "Ping:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloMinimo_" + intPanel.ToString()].Text = "Minimum:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloMaximo_" + intPanel.ToString()].Text = "Maximum:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPromedio1_" + intPanel.ToString()].Text = "Average (1 min):";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPromedio5_" + intPanel.ToString()].Text = "Average (5 min):";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblGrupoNivelesPing_" + intPanel.ToString()].Text = "Ping levels";
 					this.cbxMostrarColoresList[i].Text = "Show colors in statistics";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Text = "ping below";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Text = "ping below";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Text = "ping below";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Text = "ping below";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblQuinto_" + num.ToString()].Text = this.strPingSuperiorENList[i];
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimero_" + intPanel.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundo_" + intPanel.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTercero_" + intPanel.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuarto_" + intPanel.ToString()].Text = "ping below";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblQuinto_" + intPanel.ToString()].Text = this.strPingSuperiorENList[i];
 					this.lblGrupoOpciones.Text = "Options";
 					this.lblIdioma.Text = "Language";
 					this.cbxGuardarConfiguracion.Text = "Save the application settings (the config.txt file will be created).";
@@ -73,32 +73,32 @@ namespace PingStatus
 					this.dgvRegistrosList[i].Columns["hora"].HeaderText = "Fecha y hora";
 					this.dgvRegistrosList[i].Columns["estado"].HeaderText = "Estado";
 					this.lblGrupoInfo.Text = "Información de la petición de ping";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblIP_" + num.ToString()].Text = "IP o Dirección:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblAlias_" + num.ToString()].Text = "Alias:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblIP_" + intPanel.ToString()].Text = "IP o Dirección:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblAlias_" + intPanel.ToString()].Text = "Alias:";
 					this.lblDonar.Text = "Si la aplicación te ha sido útil,\n\r" + "ayúdanos a mantenerla." + "\n\rMuchas gracias!!";
 					this.lblGrupoEstadisticasList[i].Text = this.strGrupoEstadisticasESList[i];
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblMostrar_" + num.ToString()].Text = "Mostrar paquetes:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblMostrar_" + intPanel.ToString()].Text = "Mostrar paquetes:";
 					this.cbxRecibidosList[i].Text = "Recibidos";
 					this.cbxPerdidosList[i].Text = "Perdidos";
 					this.cbxAutoScrollList[i].Text = "Auto-scroll";
 					this.lnkVaciarTablaList[i].Text = "Vaciar tabla";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + num.ToString()].Text = "Estadísticas detalladas";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloEnviados_" + num.ToString()].Text = "Paquetes enviados:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloRecibidos_" + num.ToString()].Text = "Paquetes recibidos:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPerdidos_" + num.ToString()].Text = "Paquetes perdidos:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloCorteConexion_" + num.ToString()].Text = "Cortes de conexión:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloTiemposLimite_" + num.ToString()].Text = "Ping:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMinimo_" + num.ToString()].Text = "Mínimo:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloMaximo_" + num.ToString()].Text = "Máximo:";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio1_" + num.ToString()].Text = "Promedio (1 min):";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTituloPromedio5_" + num.ToString()].Text = "Promedio (5 min):";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblGrupoNivelesPing_" + num.ToString()].Text = "Niveles de ping";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblGrupoEstadisticasDetalladas_" + intPanel.ToString()].Text = "Estadísticas detalladas";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloEnviados_" + intPanel.ToString()].Text = "Paquetes enviados:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloRecibidos_" + intPanel.ToString()].Text = "Paquetes recibidos:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPerdidos_" + intPanel.ToString()].Text = "Paquetes perdidos:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloCorteConexion_" + intPanel.ToString()].Text = "Cortes de conexión:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloTiemposLimite_" + intPanel.ToString()].Text = "Ping:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloMinimo_" + intPanel.ToString()].Text = "Mínimo:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloMaximo_" + intPanel.ToString()].Text = "Máximo:";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPromedio1_" + intPanel.ToString()].Text = "Promedio (1 min):";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTituloPromedio5_" + intPanel.ToString()].Text = "Promedio (5 min):";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblGrupoNivelesPing_" + intPanel.ToString()].Text = "Niveles de ping";
 					this.cbxMostrarColoresList[i].Text = "Mostrar colores en las estadísticas";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Text = "ping inferior a";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Text = "ping inferior a";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Text = "ping inferior a";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Text = "ping inferior a";
-					this.Controls["pnlPing_" + num.ToString()].Controls["lblQuinto_" + num.ToString()].Text = this.strPingSuperiorESList[i];
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimero_" + intPanel.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundo_" + intPanel.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTercero_" + intPanel.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuarto_" + intPanel.ToString()].Text = "ping inferior a";
+					this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblQuinto_" + intPanel.ToString()].Text = this.strPingSuperiorESList[i];
 					this.lblGrupoOpciones.Text = "Opciones";
 					this.lblIdioma.Text = "Idioma";
 					this.cbxGuardarConfiguracion.Text = "Guardar la configuración de la aplicación (se creará un archivo config.txt).";
@@ -130,7 +130,7 @@ namespace PingStatus
 		{
 			for (int i = 0; i < this.intTotalPings; i++)
 			{
-				int num = i + 1;
+				int intPanel = i + 1;
 				if (this.cbxIdioma.SelectedItem.ToString() == "English")
 				{
 					this.lblEnviadosList[i].Location = new Point(125, this.lblEnviadosList[i].Location.Y);
@@ -153,14 +153,14 @@ namespace PingStatus
 					this.lblPromedio1List[i].Location = new Point(231, this.lblPromedio1List[i].Location.Y);
 					this.lblPromedio5List[i].Location = new Point(231, this.lblPromedio5List[i].Location.Y);
 				}
-				this.nupPrimeroList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimero_" + num.ToString()].Size.Width + 4, this.nupPrimeroList[i].Location.Y);
-				this.nupSegundoList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundo_" + num.ToString()].Size.Width + 4, this.nupSegundoList[i].Location.Y);
-				this.nupTerceroList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblTercero_" + num.ToString()].Size.Width + 4, this.nupTerceroList[i].Location.Y);
-				this.nupCuartoList[i].Location = new Point(this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Location.X + this.Controls["pnlPing_" + num.ToString()].Controls["lblCuarto_" + num.ToString()].Size.Width + 4, this.nupCuartoList[i].Location.Y);
-				this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimeroMs_" + num.ToString()].Location = new Point(this.nupPrimeroList[i].Location.X + this.nupPrimeroList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblPrimeroMs_" + num.ToString()].Location.Y);
-				this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundoMs_" + num.ToString()].Location = new Point(this.nupSegundoList[i].Location.X + this.nupSegundoList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblSegundoMs_" + num.ToString()].Location.Y);
-				this.Controls["pnlPing_" + num.ToString()].Controls["lblTerceroMs_" + num.ToString()].Location = new Point(this.nupTerceroList[i].Location.X + this.nupTerceroList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblTerceroMs_" + num.ToString()].Location.Y);
-				this.Controls["pnlPing_" + num.ToString()].Controls["lblCuartoMs_" + num.ToString()].Location = new Point(this.nupCuartoList[i].Location.X + this.nupCuartoList[i].Size.Width + 4, this.Controls["pnlPing_" + num.ToString()].Controls["lblCuartoMs_" + num.ToString()].Location.Y);
+				this.nupPrimeroList[i].Location = new Point(this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimero_" + intPanel.ToString()].Location.X + this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimero_" + intPanel.ToString()].Size.Width + 4, this.nupPrimeroList[i].Location.Y);
+				this.nupSegundoList[i].Location = new Point(this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundo_" + intPanel.ToString()].Location.X + this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundo_" + intPanel.ToString()].Size.Width + 4, this.nupSegundoList[i].Location.Y);
+				this.nupTerceroList[i].Location = new Point(this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTercero_" + intPanel.ToString()].Location.X + this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTercero_" + intPanel.ToString()].Size.Width + 4, this.nupTerceroList[i].Location.Y);
+				this.nupCuartoList[i].Location = new Point(this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuarto_" + intPanel.ToString()].Location.X + this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuarto_" + intPanel.ToString()].Size.Width + 4, this.nupCuartoList[i].Location.Y);
+				this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimeroMs_" + intPanel.ToString()].Location = new Point(this.nupPrimeroList[i].Location.X + this.nupPrimeroList[i].Size.Width + 4, this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblPrimeroMs_" + intPanel.ToString()].Location.Y);
+				this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundoMs_" + intPanel.ToString()].Location = new Point(this.nupSegundoList[i].Location.X + this.nupSegundoList[i].Size.Width + 4, this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblSegundoMs_" + intPanel.ToString()].Location.Y);
+				this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTerceroMs_" + intPanel.ToString()].Location = new Point(this.nupTerceroList[i].Location.X + this.nupTerceroList[i].Size.Width + 4, this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblTerceroMs_" + intPanel.ToString()].Location.Y);
+				this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuartoMs_" + intPanel.ToString()].Location = new Point(this.nupCuartoList[i].Location.X + this.nupCuartoList[i].Size.Width + 4, this.Controls["pnlPing_" + intPanel.ToString()].Controls["lblCuartoMs_" + intPanel.ToString()].Location.Y);
 				this.cbxIdioma.Location = new Point(this.lblIdioma.Location.X + this.lblIdioma.Size.Width + 4, this.cbxIdioma.Location.Y);
 				this.cbxGuardarLogRecibidos.Location = new Point(this.lblGuardarLog.Location.X + this.lblGuardarLog.Size.Width + 4, this.cbxGuardarLogRecibidos.Location.Y);
 				this.cbxGuardarLogPerdidos.Location = new Point(this.cbxGuardarLogRecibidos.Location.X + this.cbxGuardarLogRecibidos.Size.Width + 20, this.cbxGuardarLogPerdidos.Location.Y);
@@ -191,80 +191,79 @@ namespace PingStatus
 		{
 			if (this.dgvRegistrosList[intElemento].InvokeRequired)
 			{
-				General.mostrarEstadoCallback d = new General.mostrarEstadoCallback(this.mostrarEstado);
-				base.Invoke(d, new object[]
+				this.Invoke(new mostrarEstadoCallback(this.mostrarEstado), new object[]
 				{
 					intElemento,
 					strFrase
 				});
 				return;
 			}
-			Fichero fichero = new Fichero(this.strPathFicheroLogList[intElemento]);
+			Fichero objFichero = new Fichero(this.strPathFicheroLogList[intElemento]);
 			DataGridViewCellStyle dataGridViewCellStyle = null;
-			DataGridViewCellStyle dataGridViewCellStyle2 = null;
-			string[] array = new string[3];
-			array[0] = strFrase.Split(new char[]
+			DataGridViewCellStyle dataGridViewCellStyleCorte = null;
+			string[] strPartes = new string[3];
+			strPartes[0] = strFrase.Split(new char[]
 			{
 				'#'
 			})[0];
-			array[1] = strFrase.Split(new char[]
+			strPartes[1] = strFrase.Split(new char[]
 			{
 				'#'
 			})[1];
-			array[2] = strFrase.Split(new char[]
+			strPartes[2] = strFrase.Split(new char[]
 			{
 				'#'
 			})[2];
-			if (array[1].ToString() == "recibido")
+			if (strPartes[1] == "recibido")
 			{
 				if (this.cbxRecibidosList[intElemento].Checked)
 				{
 					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
 					{
-						array[0].ToString(),
-						array[2].ToString()
+						strPartes[0],
+						strPartes[2]
 					});
 				}
-				int num = Convert.ToInt32(array[2].ToString().Replace(" ms", ""));
-				Color color = Color.White;
+				int intPing = Convert.ToInt32(strPartes[2].Replace(" ms", ""));
+				Color clrColor = Color.White;
 				if (this.cbxMostrarColoresList[intElemento].Checked)
 				{
 					dataGridViewCellStyle = new DataGridViewCellStyle();
-					if (num <= Convert.ToInt32(this.nupPrimeroList[intElemento].Value))
+					if (intPing <= Convert.ToInt32(this.nupPrimeroList[intElemento].Value))
 					{
 						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxPrimero_" + (intElemento + 1).ToString()].BackColor;
 						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxPrimero_" + (intElemento + 1).ToString()].BackColor;
-						color = dataGridViewCellStyle.BackColor;
+						clrColor = dataGridViewCellStyle.BackColor;
 						if (intElemento + 1 == this.intPanelActivo)
 						{
 							this.niNotificador.Icon = this.icoPrimero;
 						}
 					}
-					else if (num <= Convert.ToInt32(this.nupSegundoList[intElemento].Value))
+					else if (intPing <= Convert.ToInt32(this.nupSegundoList[intElemento].Value))
 					{
 						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxSegundo_" + (intElemento + 1).ToString()].BackColor;
 						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxSegundo_" + (intElemento + 1).ToString()].BackColor;
-						color = dataGridViewCellStyle.BackColor;
+						clrColor = dataGridViewCellStyle.BackColor;
 						if (intElemento + 1 == this.intPanelActivo)
 						{
 							this.niNotificador.Icon = this.icoSegundo;
 						}
 					}
-					else if (num <= Convert.ToInt32(this.nupTerceroList[intElemento].Value))
+					else if (intPing <= Convert.ToInt32(this.nupTerceroList[intElemento].Value))
 					{
 						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxTercero_" + (intElemento + 1).ToString()].BackColor;
 						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxTercero_" + (intElemento + 1).ToString()].BackColor;
-						color = dataGridViewCellStyle.BackColor;
+						clrColor = dataGridViewCellStyle.BackColor;
 						if (intElemento + 1 == this.intPanelActivo)
 						{
 							this.niNotificador.Icon = this.icoTercero;
 						}
 					}
-					else if (num <= Convert.ToInt32(this.nupCuartoList[intElemento].Value))
+					else if (intPing <= Convert.ToInt32(this.nupCuartoList[intElemento].Value))
 					{
 						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxCuarto_" + (intElemento + 1).ToString()].BackColor;
 						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxCuarto_" + (intElemento + 1).ToString()].BackColor;
-						color = dataGridViewCellStyle.BackColor;
+						clrColor = dataGridViewCellStyle.BackColor;
 						if (intElemento + 1 == this.intPanelActivo)
 						{
 							this.niNotificador.Icon = this.icoCuarto;
@@ -274,7 +273,7 @@ namespace PingStatus
 					{
 						dataGridViewCellStyle.BackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxQuinto_" + (intElemento + 1).ToString()].BackColor;
 						dataGridViewCellStyle.SelectionBackColor = this.Controls["pnlPing_" + (intElemento + 1).ToString()].Controls["pbxQuinto_" + (intElemento + 1).ToString()].BackColor;
-						color = dataGridViewCellStyle.BackColor;
+						clrColor = dataGridViewCellStyle.BackColor;
 						if (intElemento + 1 == this.intPanelActivo)
 						{
 							this.niNotificador.Icon = this.icoQuinto;
@@ -290,13 +289,13 @@ namespace PingStatus
 				{
 					this.dgvRegistrosList[intElemento].FirstDisplayedCell = this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1];
 				}
-				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = color;
-				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = color;
-				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = num.ToString();
+				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = clrColor;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = clrColor;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = intPing.ToString();
 				this.desplazarBarrasGrafico(intElemento);
-				this.crearBarraGrafico(intElemento, num, color);
+				this.crearBarraGrafico(intElemento, intPing, clrColor);
 			}
-			else if (array[1].ToString() == "perdido")
+			else if (strPartes[1] == "perdido")
 			{
 				if (intElemento + 1 == this.intPanelActivo)
 				{
@@ -306,8 +305,8 @@ namespace PingStatus
 				{
 					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
 					{
-						array[0].ToString(),
-						array[2].ToString()
+						strPartes[0],
+						strPartes[2]
 					});
 					if (this.cbxAutoScrollList[intElemento].Checked)
 					{
@@ -320,11 +319,11 @@ namespace PingStatus
 				this.desplazarBarrasGrafico(intElemento);
 				this.crearBarraGrafico(intElemento, -1, Color.White);
 			}
-			else if (array[1].ToString() == "corte")
+			else if (strPartes[1] == "corte")
 			{
-				dataGridViewCellStyle2 = new DataGridViewCellStyle();
-				dataGridViewCellStyle2.BackColor = Color.Red;
-				dataGridViewCellStyle2.SelectionBackColor = Color.Red;
+				dataGridViewCellStyleCorte = new DataGridViewCellStyle();
+				dataGridViewCellStyleCorte.BackColor = Color.Red;
+				dataGridViewCellStyleCorte.SelectionBackColor = Color.Red;
 				if (intElemento + 1 == this.intPanelActivo)
 				{
 					this.niNotificador.Icon = this.icoPorDefecto;
@@ -333,18 +332,18 @@ namespace PingStatus
 				{
 					this.dgvRegistrosList[intElemento].Rows.Add(new object[]
 					{
-						array[0].ToString(),
-						array[2].ToString()
+						strPartes[0],
+						strPartes[2]
 					});
-					this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle2;
-					this.dgvRegistrosList[intElemento]["estado", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyle2;
+					this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyleCorte;
+					this.dgvRegistrosList[intElemento]["estado", this.dgvRegistrosList[intElemento].Rows.Count - 1].Style = dataGridViewCellStyleCorte;
 					if (this.cbxAutoScrollList[intElemento].Checked)
 					{
 						this.dgvRegistrosList[intElemento].FirstDisplayedCell = this.dgvRegistrosList[intElemento]["hora", this.dgvRegistrosList[intElemento].Rows.Count - 1];
 					}
 				}
-				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyle2.BackColor;
-				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyle2.BackColor;
+				this.Controls["pbxPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyleCorte.BackColor;
+				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].BackColor = dataGridViewCellStyleCorte.BackColor;
 				this.Controls["lblPanelPing_" + (intElemento + 1).ToString()].Text = "- - -";
 				this.desplazarBarrasGrafico(intElemento);
 				this.crearBarraGrafico(intElemento, -1, Color.White);
@@ -353,86 +352,86 @@ namespace PingStatus
 			this.lblRecibidosList[intElemento].Text = this.intRecibidosList[intElemento].ToString();
 			this.lblPerdidosList[intElemento].Text = this.intPerdidosList[intElemento].ToString() + "  (" + Convert.ToInt64(Convert.ToDouble(this.intPerdidosList[intElemento]) / Convert.ToDouble(this.intEnviadosList[intElemento]) * 100.0).ToString() + "%)";
 			this.lblCorteConexionList[intElemento].Text = this.intCortesConexionList[intElemento].ToString();
-			if (array[1].ToString() == "recibido")
+			if (strPartes[1] == "recibido")
 			{
 				this.lblMinimoList[intElemento].Text = this.intMinimoList[intElemento].ToString() + " ms";
 				this.lblMaximoList[intElemento].Text = this.intMaximoList[intElemento].ToString() + " ms";
 			}
-			long num2 = 0L;
-			long num3 = 0L;
+			long intCantidadPromedio1 = 0L;
+			long intSumaPromedio1 = 0L;
 			for (int i = 0; i < this.listaPromedio1List[intElemento].Length; i++)
 			{
 				if (this.listaPromedio1List[intElemento][i] >= 0L)
 				{
-					num2 += 1L;
-					num3 += this.listaPromedio1List[intElemento][i];
+					intCantidadPromedio1++;
+					intSumaPromedio1 += this.listaPromedio1List[intElemento][i];
 				}
 			}
-			if (num2 > 0L)
-				this.lblPromedio1List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num3) / (double)Convert.ToInt64(num2)).ToString() + " ms";
-			long num4 = 0L;
-			long num5 = 0L;
+			if (intCantidadPromedio1 > 0L)
+				this.lblPromedio1List[intElemento].Text = Convert.ToInt64((double)intSumaPromedio1 / intCantidadPromedio1).ToString() + " ms";
+			long intCantidadPromedio5 = 0L;
+			long intSumaPromedio5 = 0L;
 			for (int j = 0; j < this.listaPromedio5List[intElemento].Length; j++)
 			{
 				if (this.listaPromedio5List[intElemento][j] >= 0L)
 				{
-					num4 += 1L;
-					num5 += this.listaPromedio5List[intElemento][j];
+					intCantidadPromedio5++;
+					intSumaPromedio5 += this.listaPromedio5List[intElemento][j];
 				}
 			}
-			if (num4 > 0L)
-				this.lblPromedio5List[intElemento].Text = Convert.ToInt64((double)Convert.ToInt64(num5) / (double)Convert.ToInt64(num4)).ToString() + " ms";
+			if (intCantidadPromedio5 > 0L)
+				this.lblPromedio5List[intElemento].Text = Convert.ToInt64((double)intSumaPromedio5 / intCantidadPromedio5).ToString() + " ms";
 			if (this.cbxGuardarLog.Checked)
 			{
-				string value;
-				string value2;
-				string value3;
-				string str;
-				string str2;
+				string strLogRecibido;
+				string strLogPerdido;
+				string strLogCorte;
+				string strLogCorteInicio;
+				string strLogCorteFinal;
 				if (this.cbxIdioma.SelectedItem.ToString() == "English")
 				{
-					value = this.strLogRecibidoEN;
-					value2 = this.strLogPerdidoEN;
-					value3 = this.strLogCorteEN;
-					str = this.strLogCorteInicioEN;
-					str2 = this.strLogCorteFinalEN;
+					strLogRecibido = this.strLogRecibidoEN;
+					strLogPerdido = this.strLogPerdidoEN;
+					strLogCorte = this.strLogCorteEN;
+					strLogCorteInicio = this.strLogCorteInicioEN;
+					strLogCorteFinal = this.strLogCorteFinalEN;
 				}
 				else
 				{
-					value = this.strLogRecibidoES;
-					value2 = this.strLogPerdidoES;
-					value3 = this.strLogCorteES;
-					str = this.strLogCorteInicioES;
-					str2 = this.strLogCorteFinalES;
+					strLogRecibido = this.strLogRecibidoES;
+					strLogPerdido = this.strLogPerdidoES;
+					strLogCorte = this.strLogCorteES;
+					strLogCorteInicio = this.strLogCorteInicioES;
+					strLogCorteFinal = this.strLogCorteFinalES;
 				}
-				if (this.cbxGuardarLogCortes.Checked && array[1].ToString() == "recibido" && this.strEstadoPingAnterior[intElemento] == "corte")
+				if (this.cbxGuardarLogCortes.Checked && strPartes[1] == "recibido" && this.strEstadoPingAnterior[intElemento] == "corte")
 				{
-					string str3 = "######## " + str2 + " #######################################";
-					fichero.escribirLinea(str3);
+					string strLinea = "######## " + strLogCorteFinal + " #######################################";
+					objFichero.escribirLinea(strLinea);
 				}
-				if (this.cbxGuardarLogRecibidos.Checked && array[1].ToString() == "recibido")
+				if (this.cbxGuardarLogRecibidos.Checked && strPartes[1] == "recibido")
 				{
-					string str3 = value + " - " + array[0].ToString() + " - " + array[2].ToString();
-					fichero.escribirLinea(str3);
+					string strLinea = strLogRecibido + " - " + strPartes[0] + " - " + strPartes[2];
+					objFichero.escribirLinea(strLinea);
 				}
-				else if (this.cbxGuardarLogPerdidos.Checked && array[1].ToString() == "perdido")
+				else if (this.cbxGuardarLogPerdidos.Checked && strPartes[1] == "perdido")
 				{
-					string str3 = value2 + " - " + array[0].ToString() + " - " + array[2].ToString();
-					fichero.escribirLinea(str3);
+					string strLinea = strLogPerdido + " - " + strPartes[0] + " - " + strPartes[2];
+					objFichero.escribirLinea(strLinea);
 				}
-				else if (this.cbxGuardarLogCortes.Checked && array[1].ToString() == "corte")
+				else if (this.cbxGuardarLogCortes.Checked && strPartes[1] == "corte")
 				{
-					string str3;
+					string strLinea;
 					if (this.strEstadoPingAnterior[intElemento] != "corte")
 					{
-						str3 = "######## " + str + " #######################################";
-						fichero.escribirLinea(str3);
+						strLinea = "######## " + strLogCorteInicio + " #######################################";
+						objFichero.escribirLinea(strLinea);
 					}
-					str3 = value3 + " - " + array[0].ToString() + " - " + array[2].ToString();
-					fichero.escribirLinea(str3);
+					strLinea = strLogCorte + " - " + strPartes[0] + " - " + strPartes[2];
+					objFichero.escribirLinea(strLinea);
 				}
 			}
-			this.strEstadoPingAnterior[intElemento] = array[1].ToString();
+			this.strEstadoPingAnterior[intElemento] = strPartes[1];
 		}
 		public void iniciarPararEjecucionPing(int intElemento)
 		{
@@ -600,7 +599,7 @@ namespace PingStatus
 						strFrase = strFrase + "#corte#" + strEstado;
 					}
 				}
-				base.Invoke(new General.mostrarEstadoCallback(this.mostrarEstado), new object[]
+				this.Invoke(new mostrarEstadoCallback(this.mostrarEstado), new object[]
 				{
 					i,
 					strFrase
