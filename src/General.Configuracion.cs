@@ -373,12 +373,12 @@ namespace PingStatus
 
                 if (intElemento != -1)
                 {
-                    if (objFichero.escribirValor("ip_" + (intElemento + 1).ToString(), txtIPList[intElemento].Text.ToString()) == "#ERROR#")
+                    if (objFichero.escribirValor("ip_" + (intElemento + 1).ToString(), txtIPList[intElemento].Text) == "#ERROR#")
                     {
                         bolError = true;
                     }
 
-                    if (objFichero.escribirValor("alias_" + (intElemento + 1).ToString(), txtAliasList[intElemento].Text.ToString()) == "#ERROR#")
+                    if (objFichero.escribirValor("alias_" + (intElemento + 1).ToString(), txtAliasList[intElemento].Text) == "#ERROR#")
                     {
                         bolError = true;
                     }
