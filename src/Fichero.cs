@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 
 namespace PingStatus
@@ -49,6 +50,7 @@ namespace PingStatus
 		public string leerValor(string strClave)
 		{
 			string strObtenido = "";
+			FileStream fsOrigen = null;
 
 			try
 			{
@@ -59,7 +61,7 @@ namespace PingStatus
 					int ind_ini, ind_fin;
 					bool valor_obtenido;
 
-					FileStream fsOrigen = new FileStream(strPathFichero, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+					fsOrigen = new FileStream(strPathFichero, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 					StreamReader srOrigen = new StreamReader(fsOrigen);
 
 					valor_obtenido = false;
@@ -67,7 +69,7 @@ namespace PingStatus
 					strLeido = srOrigen.ReadLine();
 					while (strLeido != null)
 					{
-						if (strLeido.IndexOf(strClave) >= 0)
+						if (strLeido.StartsWith(strClave))
 						{
 							ind_ini = strLeido.IndexOf("[");
 							ind_fin = strLeido.LastIndexOf("]");
@@ -94,16 +96,26 @@ namespace PingStatus
 			{
 				return "#ERROR#";
 			}
+			finally
+			{
+				// El fichero se cierra también si se ha producido un error
+				if (fsOrigen != null)
+				{
+					fsOrigen.Close();
+				}
+			}
 		}
 
 		// Función que se encarga de escribir un valor en el fichero de configuración
 		public string escribirValor(string strClave, string strValor)
 		{
+			FileStream fsOrigen = null;
+			FileStream fsDestino = null;
+
 			try
 			{
-				FileStream fsOrigen;
 				StreamReader srOrigen;
-				string[] arrEscritura = new string[500];
+				List<string> arrEscritura = new List<string>();
 				string strLeido;
 				int pos_arrEscritura;
 				bool clave_encontrada;
@@ -122,14 +134,14 @@ namespace PingStatus
 				pos_arrEscritura = 0;
 				while (strLeido != null)
 				{
-					arrEscritura[pos_arrEscritura] = strLeido;
+					arrEscritura.Add(strLeido);
 					strLeido = srOrigen.ReadLine();
 					pos_arrEscritura++;
 				}
 				srOrigen.Close();
 				fsOrigen.Close();
 
-				FileStream fsDestino = new FileStream(strPathFichero, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+				fsDestino = new FileStream(strPathFichero, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
 				StreamWriter srDestino = new StreamWriter(fsDestino);
 
 				if (fichero_creado)
@@ -140,9 +152,9 @@ namespace PingStatus
 				strClave += "=";
 				pos_arrEscritura = 0;
 				clave_encontrada = false;
-				while (arrEscritura[pos_arrEscritura] != null)
+				while (pos_arrEscritura < arrEscritura.Count)
 				{
-					if (arrEscritura[pos_arrEscritura].IndexOf(strClave) >= 0)
+					if (arrEscritura[pos_arrEscritura].StartsWith(strClave))
 					{
 						srDestino.WriteLine(strClave + "[" + strValor + "]");
 						clave_encontrada = true;
@@ -167,18 +179,32 @@ namespace PingStatus
             {
                 return "#ERROR#";
             }
+			finally
+			{
+				// Los ficheros se cierran también si se ha producido un error
+				if (fsOrigen != null)
+				{
+					fsOrigen.Close();
+				}
+				if (fsDestino != null)
+				{
+					fsDestino.Close();
+				}
+			}
 		}
 
 		// Función que se encarga de escribir una nueva línea en el fichero de salida
 		public string escribirLinea(string strTexto)
 		{
+			FileStream fsDestino = null;
+
 			try
 			{
 				if (!File.Exists(strPathFichero))
 				{
 					(File.CreateText(strPathFichero)).Close();
 				}
-				FileStream fsDestino = new FileStream(strPathFichero, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+				fsDestino = new FileStream(strPathFichero, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 				StreamWriter srDestino = new StreamWriter(fsDestino);
 
 				srDestino.WriteLine(strTexto);
@@ -191,6 +217,14 @@ namespace PingStatus
 			catch
 			{
 				return "#ERROR#";
+			}
+			finally
+			{
+				// El fichero se cierra también si se ha producido un error
+				if (fsDestino != null)
+				{
+					fsDestino.Close();
+				}
 			}
 		}
 

@@ -67,6 +67,37 @@ namespace PingStatus.Tests {
         }
 
         [Test]
+        public void UnaConfiguracionDeMasDe500LineasSeSigueGuardando() {
+            String[] strLineas = new String[502];
+            strLineas[0] = "save_configuration=[True]";
+            for (int i = 1; i < strLineas.Length; i++) {
+                strLineas[i] = "# nota " + i;
+            }
+            File.WriteAllLines(this.ruta("config.txt"), strLineas);
+            this.abrir();
+
+            this.control<NumericUpDown>("nupPingCada").Value = 2;
+            String strConfiguracion = File.ReadAllText(this.ruta("config.txt"));
+            StringAssert.Contains("ping_seconds=[2]", strConfiguracion);
+            StringAssert.Contains("# nota 501", strConfiguracion);
+            Assert.AreEqual("", this.control<Label>("lblEstadoOpciones").Text);
+        }
+
+        [Test]
+        public void ElFicheroNoConfundeClavesYSeCierraAnteUnaLineaSinCorchetes() {
+            Fichero objFichero = new Fichero(this.ruta("config.txt"));
+            objFichero.escribirValor("log", "a");
+            objFichero.escribirValor("save_log", "True");
+            objFichero.escribirValor("log", "b");
+            Assert.AreEqual("b", objFichero.leerValor("log"));
+            Assert.AreEqual("True", objFichero.leerValor("save_log"));
+
+            File.AppendAllText(this.ruta("config.txt"), "ip_2=127.0.0.1\n");
+            Assert.AreEqual("#ERROR#", objFichero.leerValor("ip_2"));
+            new FileStream(this.ruta("config.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+        }
+
+        [Test]
         public void ElPanelPlantillaNoHaceNada() {
             this.abrir();
             this.control<CheckBox>("cbxGuardarConfiguracion").Checked = true;
