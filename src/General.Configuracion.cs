@@ -33,8 +33,8 @@ namespace PingStatus
                 //Traducciones
                 strGrupoEstadisticasESList[i] = "Estadísticas";
                 strGrupoEstadisticasENList[i] = "Statistics";
-                strPingSuperiorESList[i] = "ping superior a " + nupCuartoList[0].Value.ToString() + " ms";
-                strPingSuperiorENList[i] = "ping above " + nupCuartoList[0].Value.ToString() + " ms";
+                strPingSuperiorESList[i] = "ping superior a " + nupCuartoList[i].Value.ToString() + " ms";
+                strPingSuperiorENList[i] = "ping above " + nupCuartoList[i].Value.ToString() + " ms";
 
                 //Creación de las variables
                 intEnviadosList[i] = 0;
@@ -235,8 +235,9 @@ namespace PingStatus
                 //Comprobar que existe ese elemento
                 if (pnlBarrasList[intElemento].Controls.Contains(pnlBarrasList[intElemento].Controls["pbxBarra" + i + "_" + (intElemento + 1).ToString()]))
                 {
-                    //Eliminar el elemento
+                    //Eliminar el elemento y liberarlo
                     pnlBarrasList[intElemento].Controls.Remove(pnlBarrasList[intElemento].Controls["pbxBarra" + i + "_" + (intElemento + 1).ToString()]);
+                    pbxBarrasGraficoList[intElemento][i].Dispose();
                 }
             }
 

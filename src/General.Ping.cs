@@ -550,7 +550,8 @@ namespace PingStatus
 				this.intEnviadosList[i]++;
 				try
 				{
-					PingReply pingReply = ping.Send(this.txtIPList[i].Text.Trim(), (int)this.intTiempoEspera, new byte[this.intTamanoBuffer]);
+					//El host se lee en el hilo del formulario, dueño del control.
+					PingReply pingReply = ping.Send((string)this.Invoke(new Func<string>(() => this.txtIPList[i].Text.Trim())), (int)this.intTiempoEspera, new byte[this.intTamanoBuffer]);
 					strEstado = pingReply.Status.ToString();
 					if (pingReply.Status == IPStatus.Success)
 					{
@@ -606,6 +607,7 @@ namespace PingStatus
 				});
 				Thread.Sleep(this.intPingCada * 1000);
 			}
+			ping.Dispose();
 		}
 	}
 }

@@ -45,6 +45,11 @@ namespace PingStatus.Tests {
             intFilas = this.tabla(2).Rows.Count;
             this.procesar(1500);
             Assert.AreEqual(intFilas, this.tabla(2).Rows.Count);
+
+            //Al reiniciar el gráfico se liberan sus barras.
+            PictureBox pbxBarra = this.campo<PictureBox[][]>("pbxBarrasGraficoList")[1][1];
+            this.frmGeneral.reiniciarGrafico(1);
+            Assert.IsTrue(pbxBarra.IsDisposed);
         }
 
         [Test]
