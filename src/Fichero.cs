@@ -131,12 +131,10 @@ namespace PingStatus
 				srOrigen = new StreamReader(fsOrigen);
 
 				strLeido = srOrigen.ReadLine();
-				pos_arrEscritura = 0;
 				while (strLeido != null)
 				{
 					arrEscritura.Add(strLeido);
 					strLeido = srOrigen.ReadLine();
-					pos_arrEscritura++;
 				}
 				srOrigen.Close();
 				fsOrigen.Close();
